@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace winforms_swapzone.Forms
+{
+    public partial class MainForm : Form
+    {
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+    }
+}
