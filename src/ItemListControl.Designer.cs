@@ -85,7 +85,7 @@ namespace winforms_swapzone
             itemData.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             itemData.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllHeaders;
             itemData.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            itemData.Dock = DockStyle.Bottom;
+            itemData.Dock = DockStyle.Fill;
             itemData.Location = new Point(0, 0);
             itemData.Name = "itemData";
             itemData.Size = new Size(751, 530);
@@ -311,9 +311,9 @@ namespace winforms_swapzone
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             BackColor = Color.Snow;
+            Controls.Add(panel2);
             Controls.Add(panel1);
             Controls.Add(panel4);
-            Controls.Add(panel2);
             Controls.Add(label1);
             Margin = new Padding(2);
             Name = "ItemListControl";
