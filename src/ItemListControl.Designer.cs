@@ -295,6 +295,7 @@ namespace winforms_swapzone
             SearchInput.Name = "SearchInput";
             SearchInput.Size = new Size(100, 23);
             SearchInput.TabIndex = 0;
+            SearchInput.TextChanged += SearchInput_TextChanged;
             // 
             // searchBtn
             // 

@@ -15,7 +15,7 @@ namespace winforms_swapzone
     {
         /// <summary>
         /// Page numbers are 1-based; the same counter drives both the unfiltered and the filtered
-        /// listing, so switching mode does not reset it except through the refresh button.
+        /// listing; the refresh and search buttons reset it to the first page.
         /// </summary>
         private int _currentPage = 1; // Page par défaut
         private int _itemsPerPage = 10; // Nombre d'objets par page
@@ -304,8 +304,9 @@ namespace winforms_swapzone
         /// <param name="e"></param>
         private async void searchBtn_Click(object sender, EventArgs e)
         {
-            // A search keeps the current page instead of going back to page 1, so a new filter
-            // with fewer pages can request a page past its end.
+            // A search starts at the first page, as a new filter may have fewer pages.
+            _currentPage = 1;
+            PageVal.Text = _currentPage.ToString();
             _searchKey = SearchInput.Text;
 
             if (_searchKey.Trim().Equals("")) {
@@ -332,8 +333,7 @@ namespace winforms_swapzone
         {
             // Activer le bouton OK uniquement si la valeur n'est pas nulle ou vide
             bool isValueEmpty = string.IsNullOrWhiteSpace(SearchInput.Text);
-            // Empty or whitespace-only text disables the search button, provided this handler is
-            // attached to the text box.
+            // Empty or whitespace-only text disables the search button.
             searchBtn.Enabled = !isValueEmpty; // Activer le bouton OK seulement si la valeur est valide
         }
 

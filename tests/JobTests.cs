@@ -97,6 +97,26 @@ namespace winforms_swapzone.Tests
             }
         }
 
+        [Fact]
+        public void SearchFromPageTwoShowsTheFirstPageOfMatches()
+        {
+            using (MainForm main = ShowMainForm())
+            {
+                Find<Button>(main, "nextBtn").PerformClick();
+                WaitFor(() => Ids(main).SequenceEqual(SecondPage));
+
+                // "livre" is in the category of items 3, 8 and 13, and in the descriptions of 6 and 11.
+                Find<TextBox>(main, "SearchInput").Text = "LIVRE";
+                Find<Button>(main, "searchBtn").PerformClick();
+                WaitFor(() => Ids(main).SequenceEqual(new[] { 3, 6, 8, 11, 13 }));
+                Assert.Equal("1", Find<Label>(main, "PageVal").Text);
+                Assert.Equal("1", Find<Label>(main, "TotalPageVal").Text);
+
+                Find<TextBox>(main, "SearchInput").Text = "  ";
+                Assert.False(Find<Button>(main, "searchBtn").Enabled);
+            }
+        }
+
         private static MainForm ShowMainForm()
         {
             var main = new MainForm();
