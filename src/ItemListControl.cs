@@ -27,7 +27,7 @@ namespace winforms_swapzone
         private readonly string apiBaseUrl = winforms_swapzone.Properties.Resources.apiBaseUrl;
 
         /// <summary>
-        /// Holds the last text submitted with the search button, not the live text box value.
+        /// Holds the last text submitted with the search or refresh button, not the live text box value.
         /// Paging uses it to decide between the plain and the filtered endpoint, so an empty or
         /// whitespace key means unfiltered paging.
         /// </summary>
@@ -216,9 +216,9 @@ namespace winforms_swapzone
             _currentPage = 1;
             PageVal.Text = _currentPage.ToString();
             string textInput = SearchInput.Text;
+            // The shown text becomes the key, so the list and later paging follow the text box.
+            _searchKey = textInput;
 
-            // The branch tests the live text box but filters with the last submitted key; if the
-            // text was typed and never submitted, the filtered call uses the previous key.
             if (textInput.Trim().Equals("")) {
                 await LoadItemsAsync(_currentPage);
             } else {

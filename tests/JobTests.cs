@@ -94,6 +94,16 @@ namespace winforms_swapzone.Tests
                 Find<Button>(main, "refresh").PerformClick();
                 WaitFor(() => Ids(main).SequenceEqual(FirstPage));
                 Assert.Equal("1", Find<Label>(main, "PageVal").Text);
+
+                // After a search, a cleared box and refresh list everything, and paging follows.
+                Find<TextBox>(main, "SearchInput").Text = "LIVRE";
+                Find<Button>(main, "searchBtn").PerformClick();
+                WaitFor(() => Ids(main).Count() == 5);
+                Find<TextBox>(main, "SearchInput").Text = "";
+                Find<Button>(main, "refresh").PerformClick();
+                WaitFor(() => Ids(main).SequenceEqual(FirstPage));
+                Find<Button>(main, "nextBtn").PerformClick();
+                WaitFor(() => Ids(main).SequenceEqual(SecondPage));
             }
         }
 
