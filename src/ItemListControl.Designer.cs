@@ -90,7 +90,7 @@ namespace winforms_swapzone
             itemData.Name = "itemData";
             itemData.Size = new Size(751, 530);
             itemData.TabIndex = 0;
-            itemData.CellContentClick += ItemListControl_Load;
+            itemData.CellContentClick += itemData_CellContentClick;
             // 
             // panel2
             // 

@@ -338,10 +338,9 @@ namespace winforms_swapzone
         }
 
         /// <summary>
-        /// Attached to the grid's CellContentClick in the designer; it shares the load handler's
-        /// name but does nothing.
+        /// Grid cell content click; it does nothing.
         /// </summary>
-        private void ItemListControl_Load(object sender, DataGridViewCellEventArgs e)
+        private void itemData_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
