@@ -72,7 +72,7 @@ namespace winforms_swapzone
 
                             foreach (ItemDetailsDto item in pageResult.Content)
                             {
-                                Console.WriteLine("Type : " + ((object)item.IsActive).GetType());
+                                Console.WriteLine("Type : " + item.IsActive.GetType());
                             }
 
                             // Bind the data to the DataGridView
@@ -215,11 +215,10 @@ namespace winforms_swapzone
             // A refresh always returns to the first page.
             _currentPage = 1;
             PageVal.Text = _currentPage.ToString();
-            string textInput = SearchInput.Text;
             // The shown text becomes the key, so the list and later paging follow the text box.
-            _searchKey = textInput;
+            _searchKey = SearchInput.Text;
 
-            if (textInput.Trim().Equals("")) {
+            if (_searchKey.Trim().Equals("")) {
                 await LoadItemsAsync(_currentPage);
             } else {
                 await LoadItemFiltered(_searchKey, _currentPage);
