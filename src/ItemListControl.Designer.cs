@@ -43,7 +43,7 @@ namespace winforms_swapzone
             panel4 = new Panel();
             panel8 = new Panel();
             panel9 = new Panel();
-            currentPage = new Label();
+            labelCurrentPage = new Label();
             PageVal = new Label();
             panel7 = new Panel();
             labelTotalPage = new Label();
@@ -164,20 +164,20 @@ namespace winforms_swapzone
             // panel9
             // 
             panel9.Controls.Add(PageVal);
-            panel9.Controls.Add(currentPage);
+            panel9.Controls.Add(labelCurrentPage);
             panel9.Location = new Point(132, 8);
             panel9.Name = "panel9";
             panel9.Size = new Size(94, 40);
             panel9.TabIndex = 6;
             // 
-            // currentPage
+            // labelCurrentPage
             // 
-            currentPage.AutoSize = true;
-            currentPage.Location = new Point(16, 14);
-            currentPage.Name = "currentPage";
-            currentPage.Size = new Size(41, 13);
-            currentPage.TabIndex = 0;
-            currentPage.Text = "Page : ";
+            labelCurrentPage.AutoSize = true;
+            labelCurrentPage.Location = new Point(16, 14);
+            labelCurrentPage.Name = "labelCurrentPage";
+            labelCurrentPage.Size = new Size(41, 13);
+            labelCurrentPage.TabIndex = 0;
+            labelCurrentPage.Text = "Page : ";
             // 
             // PageVal
             // 
@@ -356,7 +356,7 @@ namespace winforms_swapzone
         private Panel panel8;
         private Panel panel9;
         private Label PageVal;
-        private Label currentPage;
+        private Label labelCurrentPage;
         private Panel panel7;
         private Label TotalPageVal;
         private Label labelTotalPage;
