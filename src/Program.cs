@@ -7,7 +7,7 @@ namespace winforms_swapzone
     internal static class Program
     {
         /// <summary>
-        /// Never assigned in the code shown, so it stays null.
+        /// Not assigned anywhere, so it stays null.
         /// </summary>
         public static IServiceProvider ServiceProvider { get; private set; }
 
